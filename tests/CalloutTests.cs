@@ -1,7 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.IO;
+using System.Threading.Tasks;
 using System.Web;
 using System.Web.SessionState;
 using System.Xml;
@@ -24,16 +24,6 @@ public class CalloutTests
         Assert.Same(given, items);
         Assert.Equal("s1", ((dynamic)items)["screen"]);
         Assert.Equal(1, ((dynamic)items).Count);
-    }
-
-    // Begins a request with a session, filled by fillSession, as HttpContext.Current.
-    private static void BeginRequest(Action<HttpSessionState> fillSession)
-    {
-        var context = new HttpContext(new HttpRequest("", "http://localhost/", ""), new HttpResponse(new StringWriter()));
-        SessionStateUtility.AddHttpSessionStateToContext(context, new HttpSessionStateContainer("session", new SessionStateItemCollection(),
-            new HttpStaticObjectsCollection(), 20, true, HttpCookieMode.UseCookies, SessionStateMode.InProc, false));
-        fillSession(context.Session);
-        HttpContext.Current = context;
     }
 
     [Theory, MemberData(nameof(Callouts))]
@@ -221,7 +211,7 @@ public class CalloutTests
         bool serviceResult = true;
         AsyncCallback callback = result => { };
         var state = new VWRequestState();
-        IAsyncResult ar = callback.BeginInvoke(null, null, null);
+        IAsyncResult ar = Task.CompletedTask;
         Assert.True(callout.BeginPerformTask_Start(callback, state, ref items));
         Assert.True(callout.BeginPerformTask_After_Context(callback, state, ref items, ref context, ref manager, ref message, ref launcher, ref broker));
         Assert.True(callout.BeginPerformTask_Before_ExecuteService(callback, state, ref items, ref context, ref manager, ref message, ref launcher, ref broker));
@@ -249,7 +239,7 @@ public class CalloutTests
         IContext context = callout;
         ISessionManager manager = new SessionManager();
         AsyncCallback callback = result => { };
-        IAsyncResult ar = callback.BeginInvoke(null, null, null);
+        IAsyncResult ar = Task.CompletedTask;
         Assert.True(callout.ExecuteService_ErrHdlr(ref text, ref error));
         callout.GetTaskData_ErrHdlr(ref text, ref other, ref node, ref error);
         Assert.Equal("", callout.GetDisplayURL_ErrHdlr(ref text, ref error));
@@ -288,7 +278,7 @@ public class CalloutTests
     public void FillMessageObjectAddsOneEntryToTheSessionMessages(string name)
     {
         var manager = new SessionManager();
-        BeginRequest(session => session["SessionManager"] = manager);
+        Program.BeginRequest(manager);
         try
         {
             Create(name).FillMessageObject(name + " : PerformTask()", "ILBO0009", "task failed");
@@ -308,12 +298,13 @@ public class CalloutTests
         HttpContext.Current = null;
         callout.FillMessageObject("label", "ILBO0009", "no request");
         var manager = new SessionManager();
-        var fills = new Action<HttpSessionState>[] { session => { }, session => session["SessionManager"] = manager.GetMessageObject() };
+        var fills = new Action<HttpSessionState>[] { session => session.Remove("SessionManager"), session => session["SessionManager"] = manager.GetMessageObject() };
         foreach (var fill in fills)
         {
-            BeginRequest(fill);
+            Program.BeginRequest(manager);
             try
             {
+                fill(HttpContext.Current.Session);
                 callout.FillMessageObject("label", "ILBO0009", "no session manager");
             }
             finally
