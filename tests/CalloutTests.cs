@@ -19,6 +19,15 @@ public class CalloutTests
         return Activator.CreateInstance("recvwunpl", "recvwunpl_." + name).Unwrap();
     }
 
+    // Runs a hook's stages with both forms of the context items and checks that each is left as given.
+    private static void ForBothForms(Func<Dictionary<string, object>, Dictionary<string, object>> dictionaryStages, Func<Hashtable, Hashtable> hashtableStages)
+    {
+        var dictionary = new Dictionary<string, object> { { "screen", "s1" } };
+        AssertAsGiven(dictionary, dictionaryStages(dictionary));
+        var hashtable = new Hashtable { { "screen", "s1" } };
+        AssertAsGiven(hashtable, hashtableStages(hashtable));
+    }
+
     private static void AssertAsGiven(object given, object items)
     {
         Assert.Same(given, items);
@@ -32,9 +41,8 @@ public class CalloutTests
         dynamic callout = Create(name);
         ISessionManager manager = new SessionManager();
         IContext context = callout;
-        void Stages<T>(T given)
+        T Stages<T>(T items)
         {
-            T items = given;
             Assert.True(callout.Constructor_Start(ref items));
             callout.AddViewInfo_Start(ref items);
             callout.AddViewInfo_After_Context(ref items, ref manager, ref context);
@@ -44,10 +52,9 @@ public class CalloutTests
             callout.InitializeControls_End(ref items);
             Assert.True(callout.Constructor_After_InitializeControls(ref items));
             Assert.True(callout.Constructor_End(ref items));
-            AssertAsGiven(given, items);
+            return items;
         }
-        Stages(new Dictionary<string, object> { { "screen", "s1" } });
-        Stages(new Hashtable { { "screen", "s1" } });
+        ForBothForms(Stages, Stages);
     }
 
     [Theory, MemberData(nameof(Callouts))]
@@ -58,18 +65,16 @@ public class CalloutTests
         Assert.Null(callout.GetControl(controlID));
         Assert.Null(callout.GetVariable(variable));
         callout.ResetControls();
-        void Stages<T>(T given)
+        T Stages<T>(T items)
         {
-            T items = given;
             Assert.Null(callout.GetControl_Start(ref items, ref controlID));
             Assert.Null(callout.GetControl_End(ref items, ref controlID));
             Assert.Null(callout.GetVariable(ref variable, ref items));
             callout.ResetControls_Start(ref items);
             callout.ResetControls_End(ref items);
-            AssertAsGiven(given, items);
+            return items;
         }
-        Stages(new Dictionary<string, object> { { "screen", "s1" } });
-        Stages(new Hashtable { { "screen", "s1" } });
+        ForBothForms(Stages, Stages);
     }
 
     [Theory, MemberData(nameof(Callouts))]
@@ -81,19 +86,17 @@ public class CalloutTests
         Assert.Equal("", callout.GetDataItem(linkID, dataItem, instance));
         Assert.Equal(1L, callout.GetDataItemInstances(linkID, dataItem));
         callout.SetDataItem(linkID, dataItem, instance, value);
-        void Stages<T>(T given)
+        T Stages<T>(T items)
         {
-            T items = given;
             Assert.Equal("", callout.GetDataItem_Start(ref linkID, ref dataItem, ref instance, ref items));
             Assert.Equal("", callout.GetDataItem_End(ref linkID, ref dataItem, ref instance, ref items));
             Assert.Equal(1L, callout.GetDataItemInstances_Start(ref linkID, ref dataItem, ref items));
             Assert.Equal(1L, callout.GetDataItemInstances_End(ref linkID, ref dataItem, ref items));
             callout.SetDataItem_Start(ref linkID, ref dataItem, ref instance, ref value, ref items);
             callout.SetDataItem_End(ref linkID, ref dataItem, ref instance, ref value, ref items);
-            AssertAsGiven(given, items);
+            return items;
         }
-        Stages(new Dictionary<string, object> { { "screen", "s1" } });
-        Stages(new Hashtable { { "screen", "s1" } });
+        ForBothForms(Stages, Stages);
     }
 
     [Theory, MemberData(nameof(Callouts))]
@@ -114,9 +117,8 @@ public class CalloutTests
         Assert.True(callout.PreProcess3());
         Assert.True(callout.ExecuteService_Start(ref service));
         Assert.True(callout.ExecuteService_End(ref service));
-        void Stages<T>(T given)
+        T Stages<T>(T items)
         {
-            T items = given;
             url = null;
             Assert.True(callout.PerformTask_Start("btnSave", "click", "", out url, ref items));
             Assert.Equal("", url);
@@ -140,10 +142,9 @@ public class CalloutTests
             Assert.True(callout.PreProcess3_Start(ref items));
             Assert.True(callout.PreProcess3_After_ExecuteService(ref items));
             Assert.True(callout.PreProcess3_End(ref items));
-            AssertAsGiven(given, items);
+            return items;
         }
-        Stages(new Dictionary<string, object> { { "screen", "s1" } });
-        Stages(new Hashtable { { "screen", "s1" } });
+        ForBothForms(Stages, Stages);
     }
 
     [Theory, MemberData(nameof(Callouts))]
@@ -162,18 +163,16 @@ public class CalloutTests
         Assert.Equal("", callout.GetDisplayURL(tab));
         Assert.Equal("", callout.GetDisplayURL_Start(ref tab));
         Assert.Equal("", callout.GetDisplayURL_End(ref tab));
-        void Stages<T>(T given)
+        T Stages<T>(T items)
         {
-            T items = given;
             callout.GetScreenData_Start(ref tab, ref node, ref items);
             callout.GetScreenData_End(ref tab, ref node, ref items);
             callout.UpdateScreenData_Start(ref tab, ref node, ref items);
             callout.UpdateScreenData_Inside_SelectCase_TabName(ref tab, ref node, ref items);
             callout.UpdateScreenData_End(ref tab, ref node, ref items);
-            AssertAsGiven(given, items);
+            return items;
         }
-        Stages(new Dictionary<string, object> { { "screen", "s1" } });
-        Stages(new Hashtable { { "screen", "s1" } });
+        ForBothForms(Stages, Stages);
         Assert.Equal(before, node.OuterXml);
     }
 
@@ -185,17 +184,15 @@ public class CalloutTests
         object value = "edit";
         Assert.Equal(true, callout.GetContextValue(contextName));
         callout.SetContextValue(contextName, value);
-        void Stages<T>(T given)
+        T Stages<T>(T items)
         {
-            T items = given;
             Assert.Null(callout.GetContextValue_Start(ref contextName, ref items));
             Assert.Null(callout.GetContextValue_End(ref contextName, ref items));
             callout.SetContextValue_Start(ref contextName, ref value, ref items);
             callout.SetContextValue_End(ref contextName, ref value, ref items);
-            AssertAsGiven(given, items);
+            return items;
         }
-        Stages(new Dictionary<string, object> { { "screen", "s1" } });
-        Stages(new Hashtable { { "screen", "s1" } });
+        ForBothForms(Stages, Stages);
     }
 
     [Theory, MemberData(nameof(Callouts))]
@@ -245,9 +242,8 @@ public class CalloutTests
         Assert.Equal("", callout.GetDisplayURL_ErrHdlr(ref text, ref error));
         Assert.True(callout.BeginExecuteService_ErrHdlr(callback, new VWRequestState(), ref error));
         Assert.True(callout.EndExecuteService_ErrHdlr(ref ar, ref error));
-        void Stages<T>(T given)
+        T Stages<T>(T items)
         {
-            T items = given;
             callout.AddViewInfo_ErrHdlr(ref items, ref manager, ref context, ref error);
             callout.InitializeControls_ErrHdlr(ref items, ref error);
             callout.ResetControls_ErrHdlr(ref items, ref error);
@@ -265,10 +261,9 @@ public class CalloutTests
             callout.GetScreenData_ErrHdlr(ref text, ref node, ref items, ref error);
             Assert.Null(callout.GetContextValue_ErrHdlr(ref text, ref items, ref error));
             callout.SetContextValue_ErrHdlr(ref text, ref value, ref items, ref error);
-            AssertAsGiven(given, items);
+            return items;
         }
-        Stages(new Dictionary<string, object> { { "screen", "s1" } });
-        Stages(new Hashtable { { "screen", "s1" } });
+        ForBothForms(Stages, Stages);
         var dictionary = new Dictionary<string, object>();
         Assert.True(callout.BeginPerformTask_ErrHdlr(callback, new VWRequestState(), ref dictionary, ref error));
         Assert.True(callout.EndPerformTask_ErrHdlr(ar, ref dictionary, ref error));
