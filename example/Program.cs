@@ -128,7 +128,7 @@ public static class Program
             Show("BeginExecuteService_ErrHdlr", hooks.BeginExecuteService_ErrHdlr(null, state, ref ex));
             Show("EndExecuteService_ErrHdlr", hooks.EndExecuteService_ErrHdlr(ref ar, ref ex));
             Show("EndPerformTask_ErrHdlr", hooks.EndPerformTask_ErrHdlr(ar, ref items, ref ex));
-            hooks.FillMessageObject(calloutName + " : PerformTask(sControlID = \"" + controlID + "\", sEventName = \""
+            hooks.FillMessageObject(calloutName + " : PerformTask(sControlID = \"" + controlID + "\",  sEventName = \""
                 + eventName + "\", sEventDetails = \"" + details + "\")", "ILBO0009", ex.Message);
             Show("FillMessageObject");
         }

@@ -39,7 +39,7 @@ public class ExampleTests
         Assert.Contains("PerformTask_ErrHdlr: true, target URL \"\"", lines);
         Assert.Contains("EndPerformTask_ErrHdlr: true", lines);
         Assert.Equal("messages: 1", lines[lines.Length - 2]);
-        Assert.Equal("  ILBO0009 | The task cannot run: the control ID is empty. | recvwunplmain : PerformTask(sControlID = \"\", "
+        Assert.Equal("  ILBO0009 | The task cannot run: the control ID is empty. | recvwunplmain : PerformTask(sControlID = \"\",  "
             + "sEventName = \"click\", sEventDetails = \"\") |  | 5", lines[lines.Length - 1]);
     }
 
