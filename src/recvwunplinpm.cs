@@ -95,15 +95,10 @@ namespace recvwunpl_
             }
             catch (Exception e)
             {
-                // The one-element array passed to String.Concat gives the same text as using the
-                // concatenated string directly.
-                string[] x = new string[] {
-                    "ep_ui_prf : UpdateScreenData(" +
+                FillMessageObject("ep_ui_prf : UpdateScreenData(" +
                         "sTabName = \"" + sTabName + 
                         "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + 
-                        "\")"
-                };
-                FillMessageObject( String.Concat(x), "ILBO0010", e.Message);
+                        "\")", "ILBO0010", e.Message);
                 throw new System.Exception(e.Message,e);
             }
         } //end UpdateScreenData()
@@ -141,15 +136,11 @@ namespace recvwunpl_
             }
             catch (Exception e)
             {
-                string[] x = new string[] {
-                    "ep_ui_prf : PerformTask(" +
+                FillMessageObject("ep_ui_prf : PerformTask(" +
                         "sControlID = \"" + sControlID + 
                         "\",  sEventName = \"" + sEventName + 
                         "\", sEventDetails = \"" + sEventDetails + 
-                        "\")"
-                };
-
-                FillMessageObject( String.Concat(x), "ILBO0009", e.Message);
+                        "\")", "ILBO0009", e.Message);
                 throw new System.Exception(e.Message, e);
             }
         } //end PerformTask()
@@ -166,14 +157,10 @@ namespace recvwunpl_
             }
             catch (Exception e)
             {
-                string[] x = new string[] {
-                    "ep_ui_prf : GetDataItemInstances(" + 
+                FillMessageObject("ep_ui_prf : GetDataItemInstances(" + 
                         "sLinkID = \"" + sLinkID + 
                         "\", sDataItemName = \"" + sDataItemName + 
-                        "\")"
-                };
-
-                FillMessageObject( String.Concat(x), "ILBO0006", e.Message);
+                        "\")", "ILBO0006", e.Message);
                 throw new System.Exception(e.Message,e);
             }
         } //end GetDataItemInstances()
@@ -240,14 +227,10 @@ namespace recvwunpl_
             }
             catch (Exception e)
             {
-                string[] x = new string[] {
-                    "ep_ui_prf : GetScreenData(" + 
+                FillMessageObject("ep_ui_prf : GetScreenData(" + 
                         "sTabName = \"" + sTabName + 
                         "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml +
-                        "\")"
-                    };
-    
-                FillMessageObject( String.Concat(x), "ILBO0016", e.Message);
+                        "\")", "ILBO0016", e.Message);
                 throw new System.Exception(e.Message,e);
             }
         } //end GetScreenData()
@@ -259,15 +242,11 @@ namespace recvwunpl_
             }
             catch (Exception e)
             {
-                string[] x = new string[] {
-                    "ep_ui_prf : GetTaskData(" +
+                FillMessageObject("ep_ui_prf : GetTaskData(" +
                         "sTabName = \"" + sTabName + 
                         "\", sTaskName = \"" + sTaskName + 
                         "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + 
-                        "\" )"
-                    };
-
-                FillMessageObject( String.Concat(x), "ILBO0017", e.Message);
+                        "\" )", "ILBO0017", e.Message);
                 throw new System.Exception(e.Message,e);
             }
         } //end GetTaskData()
