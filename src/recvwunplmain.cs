@@ -1735,11 +1735,11 @@ namespace recvwunpl_
                 // The session manager is read from the current request's session under the key
                 // "SessionManager". Outside a request, or without that entry, this line throws and
                 // the outer catch drops the message.
-                ISessionManager Http = (Ramco.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                IMessage messageObject = Http.GetMessageObject();
+                ISessionManager sessionManager = (Ramco.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                IMessage messageObject = sessionManager.GetMessageObject();
                 // The error number, text and method label are passed as given. The last argument
                 // is the level, sent as the string "5".
-                messageObject.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, Convert.ToString(5));
+                messageObject.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception ex)
             {
