@@ -1856,7 +1856,7 @@ namespace recvwunpl_
 				// state. The cast assumes that whatever is stored under that key implements
 				// ISessionManager.
 				Ramco.VW.RT.Web.Core.ISessionManager objSManager = (Ramco.VW.RT.Web.Core.ISessionManager )System.Web.HttpContext.Current.Session["SessionManager"];
-				Ramco.VW.RT.Web.Core.IMessage objIMsg = (Ramco.VW.RT.Web.Core.IMessage)objSManager.GetMessageObject();
+				Ramco.VW.RT.Web.Core.IMessage objIMsg = objSManager.GetMessageObject();
 				
 				// The message is logged with the error code, the exception text and the method
 				// description. The last argument is passed as the string "5" and goes straight to
